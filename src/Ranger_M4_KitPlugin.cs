@@ -6,8 +6,12 @@ using System.Reflection;
 
 namespace TordaLio.Ranger_M4_Kit
 {
+    [BepInPlugin("TordaLio.Ranger_M4_Kit", "Ranger_M4_Kit", "1.0.0")]
     public partial class Ranger_M4_KitPlugin : BaseUnityPlugin
     {
+        public static string BasePath;
+        public new static BepInEx.Logging.ManualLogSource Logger;
+
         static Ranger_M4_KitPlugin()
         {
             BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location); // Obtain folder path so the project can access files within the project folder.
