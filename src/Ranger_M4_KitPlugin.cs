@@ -1,6 +1,5 @@
 using BepInEx;
 using HarmonyLib;
-using N_Lib = OtherLoader;
 using System.IO;
 using System.Reflection;
 
@@ -33,7 +32,7 @@ namespace TordaLio.Ranger_M4_Kit
             Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "TordaLio.Ranger_M4_Kit");
             // Registration takes BasePath as the asset folder, which the static constructor sets
             // to the folder holding this plugin's assembly, so bundles must ship beside the DLL.
-            N_Lib.OtherLoader.RegisterDirectLoad(BasePath, "TordaLio.Ranger_M4_Kit", "", "rangerm4kit", "", "");
+            OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "TordaLio.Ranger_M4_Kit", "", "rangerm4kit", "", "");
         }
     }
 }
